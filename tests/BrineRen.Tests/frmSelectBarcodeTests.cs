@@ -34,6 +34,11 @@ namespace Torvoza.BrineRen.Tests
             return Find<Control>(form, name).Text;
         }
 
+        static string[] Captions(Form form)
+        {
+            return new[] { Caption(form, "gcColor"), Caption(form, "gcSize"), Caption(form, "gcLong") };
+        }
+
         static void Click(Form form, string name)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
@@ -115,17 +120,14 @@ namespace Torvoza.BrineRen.Tests
                 Assert.Equal("白色", Find<TextBox>(form, "txtColor").Text);
                 Assert.Equal("39", Find<TextBox>(form, "txtSize").Text);
                 Assert.Same(Find<ListBox>(form, "lsbLong"), form.ActiveControl);
-                Assert.Equal(new[] { "选择颜色", "选择尺码", "选择内长 - 编辑中" },
-                    new[] { Caption(form, "gcColor"), Caption(form, "gcSize"), Caption(form, "gcLong") });
+                Assert.Equal(new[] { "选择颜色", "选择尺码", "选择内长 - 编辑中" }, Captions(form));
 
                 Press(form, Keys.Enter);
                 Assert.Same(Find<ListBox>(form, "lsbColor"), form.ActiveControl);
-                Assert.Equal(new[] { "选择颜色 - 编辑中", "选择尺码", "选择内长" },
-                    new[] { Caption(form, "gcColor"), Caption(form, "gcSize"), Caption(form, "gcLong") });
+                Assert.Equal(new[] { "选择颜色 - 编辑中", "选择尺码", "选择内长" }, Captions(form));
 
                 Click(form, "lsbSize");
-                Assert.Equal(new[] { "选择颜色", "选择尺码 - 编辑中", "选择内长" },
-                    new[] { Caption(form, "gcColor"), Caption(form, "gcSize"), Caption(form, "gcLong") });
+                Assert.Equal(new[] { "选择颜色", "选择尺码 - 编辑中", "选择内长" }, Captions(form));
             });
         }
 
