@@ -73,19 +73,15 @@ namespace Torvoza.BrineRen
         /// <param name="goodNo"></param>
         private void BindLsb(string goodNo)
         {
-            DataSet dsGoods = DSet;
             //get data
             //集合类型
-            DataTable dtColor = new DataTable();
-            dtColor = dsGoods.Tables[0].DefaultView.ToTable(true, "ColorId");
+            DataTable dtColor = DSet.Tables[0].DefaultView.ToTable(true, "ColorId");
 
             //集合类型
-            DataTable dtLong = new DataTable();
-            dtLong = dsGoods.Tables[0].DefaultView.ToTable(true, "Long");
+            DataTable dtLong = DSet.Tables[0].DefaultView.ToTable(true, "Long");
 
             //集合类型
-            DataTable dtSize = new DataTable();
-            dtSize = dsGoods.Tables[0].DefaultView.ToTable(true, "Size");
+            DataTable dtSize = DSet.Tables[0].DefaultView.ToTable(true, "Size");
 
             //颜色
             this.lsbColor.DisplayMember = "ColorID";   //显示ListBox中的文本为字段ColorID的值
