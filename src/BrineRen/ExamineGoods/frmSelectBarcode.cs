@@ -234,7 +234,7 @@ namespace Torvoza.BrineRen
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            DataRow[] row = this.DtGoods.Select(string.Format("ColorId = '{0}' And Long = '{1}' And Size = '{2}'", this.txtColor.Text.ToString().Replace("'", "''"), this.txtLong.Text.ToString().Trim().Replace("'", "''"), this.txtSize.Text.ToString().Trim().Replace("'", "''")));
+            DataRow[] row = this.DtGoods.Select(string.Format("ColorId = '{0}' And Long = '{1}' And Size = '{2}'", this.txtColor.Text.Replace("'", "''"), this.txtLong.Text.Trim().Replace("'", "''"), this.txtSize.Text.Trim().Replace("'", "''")));
             if (row.Length > 0)
             {
                 this.BarCode = row[0]["BarCode"].ToString().Trim();
